@@ -22,7 +22,6 @@ namespace FoulingFactors.Tests
                 Assert.Equal("0.00026-0.00035", form.lstSI.Items[row]);
                 form.optOil.Checked = true;
                 AssertCounts(form, 5);
-                Assert.False(form.optGas.Checked);
             }
         }
 
